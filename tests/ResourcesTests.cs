@@ -19,5 +19,22 @@ namespace TalroVel.ElroVel.Client.Resources.Tests
             Assert.Equal("TalroVel", Branding.Get("CompanyName"));
             Assert.Null(Branding.Get("NoSuchLabel"));
         }
+
+        [Fact]
+        public void GetIconLoadsEmbeddedIcon()
+        {
+            Assert.Equal(16, Messages.GetIcon("Placeholder.ico").Width);
+            Assert.Equal(16, Branding.GetIcon("Placeholder.ico").Height);
+            Assert.Null(Messages.GetIcon("Missing.ico"));
+            Assert.Null(Branding.GetIcon("Missing.ico"));
+        }
+
+        [Fact]
+        public void GetBitmapLoadsEmbeddedBitmap()
+        {
+            Assert.Equal(16, Messages.GetBitmap("Placeholder.png").Width);
+            Assert.Equal(16, Branding.GetBitmap("Placeholder.png").Height);
+            Assert.Null(Branding.GetBitmap("Missing.png"));
+        }
     }
 }
