@@ -15,9 +15,7 @@ namespace TalroVel.ElroVel.Client.Resources
         /// </summary>
         public static string Get(string strLabel)
         {
-            string strResource;
-            strResource = _xrm.GetString(strLabel);
-            return strResource;
+            return _xrm.GetString(strLabel);
         }
 
         public static Bitmap GetBitmap(string strName)
